@@ -18,7 +18,7 @@ using System.Text;
 public partial class Master_TA_UI_MasterTransportationMappingMain : Base.BasePage
 {
         cls_Common objCommon = new cls_Common();
-        private System.Resources.ResourceManager rm;
+        private ResourceManager rm;
         protected override void Page_Load(object sender, EventArgs e)
         {
             base.Page_Load(sender, e);
@@ -30,7 +30,7 @@ public partial class Master_TA_UI_MasterTransportationMappingMain : Base.BasePag
             CultureInfo ci;
             string cultureString = Convert.ToString(Session["Session_ActiveLanguage"]);
             rm = new ResourceManager(cultureString, Assembly.Load("App_GlobalResources"));
-            ci = System.Threading.Thread.CurrentThread.CurrentCulture;
+            ci = Thread.CurrentThread.CurrentCulture;
             site.SiteMapProvider = Convert.ToString(Session["SiteMapProvider"]);
             LoadStrings(ci);
         }
